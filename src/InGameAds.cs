@@ -1,14 +1,14 @@
 using UnityEngine;
-using System.Threading;
+using System.Collections;
 
 public class InGameAds : MonoBehaviour {
 
 	// Use this for initialization
-	void Start () {
+	IEnumerator Start () {
 		
 		// The ad is requested first and shown only after a 1200 ms pause.
 		StartApp.StartAppWrapper.loadAd();
-		Thread.Sleep (1200);
+		yield return new WaitForSeconds (1.2f);
 		StartApp.StartAppWrapper.showAd();
 
 	}

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: a scene that every Object made joins, MonoBehaviour and Terrain.
+// Stand-in for the Unity engine: a scene that every Object made joins, MonoBehaviour, Terrain and WaitForSeconds.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,5 +32,15 @@ namespace UnityEngine
     public class Terrain : Object
     {
         public float treeDistance;
+    }
+
+    public class WaitForSeconds
+    {
+        public readonly DateTime end;
+
+        public WaitForSeconds(float seconds)
+        {
+            end = DateTime.Now.AddSeconds(seconds);
+        }
     }
 }

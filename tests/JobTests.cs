@@ -13,15 +13,10 @@ public class JobTests
         TextWriter console = Console.Out;
         var output = new StringWriter();
         Console.SetOut(output);
-        try
-        {
-            foreach (MonoBehaviour script in scripts)
-                Program.Start(script);
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
+        foreach (MonoBehaviour script in scripts)
+            Program.Start(script);
+        Program.Run();
+        Console.SetOut(console);
         return output.ToString().Replace(Environment.NewLine, "\n");
     }
 
@@ -51,8 +46,9 @@ public class JobTests
     [Fact]
     public void AdIsShownAfterPause()
     {
+        GoogleAnalytics.instance = new GoogleAnalytics();
         Stopwatch clock = Stopwatch.StartNew();
-        Assert.Equal("StartApp: ad loaded\nStartApp: ad shown\n", StartAll(new InGameAds()));
+        Assert.Equal("StartApp: ad loaded\nGoogleAnalytics: screen SETTINGS\nStartApp: ad shown\n", StartAll(new InGameAds(), new SETTINGS()));
         Assert.True(clock.ElapsedMilliseconds >= 1200);
     }
 
