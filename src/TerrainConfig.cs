@@ -9,10 +9,9 @@ public class TerrainConfig : MonoBehaviour
     private void Start()
     {
         // Runs once; terrains added or Distance changed later are not updated.
-        UnityEngine.Object[] all = UnityEngine.Object.FindSceneObjectsOfType(typeof(Terrain));
-        foreach (var terrain in all)
+        foreach (Terrain terrain in UnityEngine.Object.FindSceneObjectsOfType(typeof(Terrain)))
         { 
-            (terrain as Terrain).treeDistance = (float)this.Distance;
+            terrain.treeDistance = this.Distance;
         }
     }
 }
